@@ -1,0 +1,26 @@
+namespace LightSwitchApplication.Implementation
+{
+    using Microsoft.LightSwitch;
+    using Microsoft.LightSwitch.ServerGenerated;
+    using LightSwitchApplication;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
+    public class ApplicationDataDataService : Microsoft.LightSwitch.ServerGenerated.Implementation.DataService<ApplicationData>
+    {
+        /// <summary>
+        /// Constructs the ApplicationDataService object.
+        /// </summary>
+        public ApplicationDataDataService()
+        {
+        }
+
+        /// <summary>
+        /// Gets the IDataService from the given IDataWorkspace.
+        /// </summary>
+        protected override IDataService GetDataService(IDataWorkspace dataWorkspace)
+        {
+            return ((LightSwitchApplication.DataWorkspace)(dataWorkspace)).ApplicationData;
+        }
+    }
+}
