@@ -5,7 +5,6 @@ namespace LightSwitchApplication
     using System.Data.Objects;
     using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Server.Internal;
     using System.Security.Principal;
     
     [System.Diagnostics.DebuggerNonUserCode()]

@@ -8,7 +8,6 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Details.Framework.Server;
-    using Microsoft.LightSwitch.ServerGenerated.Utilities;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

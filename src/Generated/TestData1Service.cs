@@ -10,7 +10,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch.Details.Framework;
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Details.Framework.Server;
-    using Microsoft.LightSwitch.Utilities;
     using Microsoft.LightSwitch.ServerGenerated;
 
     /// <summary>
@@ -64,8 +63,8 @@ namespace LightSwitchApplication
             /// Represents the 'Table_1' entity set on the TestData1Service data service.
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            private static readonly EntitySetEntry<LightSwitchApplication.TestData1Service, LightSwitchApplication.Table_1Item1> __Table_1Entry
-                = new EntitySetEntry<LightSwitchApplication.TestData1Service, LightSwitchApplication.Table_1Item1>("Table_1", __Table_1_CanInsert, __Table_1_CanUpdate, __Table_1_CanDelete, __Table_1_CanRead, __Table_1_Inserting, __Table_1_Inserted, __Table_1_Updating, __Table_1_Updated, __Table_1_Deleting, __Table_1_Deleted, __Table_1_Validate, __Table_1_Filter);
+            private static readonly EntitySetEntry<LightSwitchApplication.TestData1Service, LightSwitchApplication.Table_1Item> __Table_1Entry
+                = new EntitySetEntry<LightSwitchApplication.TestData1Service, LightSwitchApplication.Table_1Item>("Table_1", __Table_1_CanInsert, __Table_1_CanUpdate, __Table_1_CanDelete, __Table_1_CanRead, __Table_1_Inserting, __Table_1_Inserted, __Table_1_Updating, __Table_1_Updated, __Table_1_Deleting, __Table_1_Deleted, __Table_1_Validate, __Table_1_Filter);
 
             /// <summary>
             /// Represents the 'SaveChanges' operation on the TestData1Service data service.
@@ -127,58 +126,58 @@ namespace LightSwitchApplication
             /// <summary>
             /// Defines the 'Inserting' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Inserting(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Inserting(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Inserted' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Inserted(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Inserted(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Updating' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Updating(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Updating(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Updated' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Updated(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Updated(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Deleting' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Deleting(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Deleting(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Deleted' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Deleted(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e)
+            private static void __Table_1_Deleted(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e)
             {
             }
 
             /// <summary>
             /// Defines the 'Validate' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static void __Table_1_Validate(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item1 e, EntitySetValidationResultsBuilder r)
+            private static void __Table_1_Validate(LightSwitchApplication.TestData1Service d, LightSwitchApplication.Table_1Item e, EntitySetValidationResultsBuilder r)
             {
             }
 
             /// <summary>
             /// Defines the 'Filter' instance method on the 'Table_1' entity set.
             /// </summary>
-            private static Expression<Func<LightSwitchApplication.Table_1Item1, bool>> __Table_1_Filter(LightSwitchApplication.TestData1Service d)
+            private static Expression<Func<LightSwitchApplication.Table_1Item, bool>> __Table_1_Filter(LightSwitchApplication.TestData1Service d)
             {
-                Expression<Func<LightSwitchApplication.Table_1Item1, bool>> result = null;
+                Expression<Func<LightSwitchApplication.Table_1Item, bool>> result = null;
                 return result;
             }
 

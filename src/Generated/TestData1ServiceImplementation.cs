@@ -8,7 +8,6 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Details.Framework.Server;
-    using Microsoft.LightSwitch.ServerGenerated.Utilities;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27,7 +26,7 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         protected override object CreateObject(System.Type type)
         {
-            if (type == typeof(LightSwitchApplication.Implementation.Table_1Item1)) return new LightSwitchApplication.Implementation.Table_1Item1();
+            if (type == typeof(LightSwitchApplication.Implementation.Table_1Item)) return new LightSwitchApplication.Implementation.Table_1Item();
             return base.CreateObject(type);
         }
 
@@ -55,7 +54,7 @@ namespace LightSwitchApplication.Implementation
         /// </summary>
         protected override Microsoft.LightSwitch.Internal.IEntityImplementation CreateEntityImplementation<T>()
         {
-            if (typeof(T) == typeof(LightSwitchApplication.Table_1Item1)) return new LightSwitchApplication.Implementation.Table_1Item1();
+            if (typeof(T) == typeof(LightSwitchApplication.Table_1Item)) return new LightSwitchApplication.Implementation.Table_1Item();
             return null;
         }
     }

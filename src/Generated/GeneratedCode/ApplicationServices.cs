@@ -1,13 +1,10 @@
 namespace LightSwitchApplication
 {
     using System;
-    using System.Data.Entity;
     using System.Reflection;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Model;
-    using Microsoft.LightSwitch.Runtime;
     using Microsoft.LightSwitch.Server;
-    using Microsoft.LightSwitch.Server.Implementation;
     using LightSwitchApplication;
     
     #region Service Application

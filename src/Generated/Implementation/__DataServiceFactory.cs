@@ -4,7 +4,6 @@ namespace LightSwitchApplication.Implementation
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.ServerGenerated.Utilities;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
 
     [global::System.ComponentModel.Composition.PartCreationPolicyAttribute(global::System.ComponentModel.Composition.CreationPolicy.Shared)]

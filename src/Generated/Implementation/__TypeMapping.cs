@@ -4,7 +4,6 @@ namespace LightSwitchApplication.Implementation
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.ServerGenerated.Utilities;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
 
 
@@ -20,7 +19,6 @@ namespace LightSwitchApplication.Implementation
             if (typeof(LightSwitchApplication.Table1) == definitionType) return typeof(LightSwitchApplication.Implementation.Table1);
             if (typeof(LightSwitchApplication.Table) == definitionType) return typeof(LightSwitchApplication.Implementation.Table);
             if (typeof(LightSwitchApplication.Table_1Item) == definitionType) return typeof(LightSwitchApplication.Implementation.Table_1Item);
-            if (typeof(LightSwitchApplication.Table_1Item1) == definitionType) return typeof(LightSwitchApplication.Implementation.Table_1Item1);
             return null;
         }
     }

@@ -11,7 +11,6 @@ using Microsoft.LightSwitch.Details.Framework;
 using Microsoft.LightSwitch.Framework;
 using Microsoft.LightSwitch.Framework.Base;
 using Microsoft.LightSwitch.Framework.Server;
-using Microsoft.LightSwitch.Security.Server;
 
 [assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
 [assembly: System.Runtime.Serialization.ContractNamespaceAttribute("http://schemas.microsoft.com/lightswitch/2010/xml/extension" +
@@ -252,7 +251,7 @@ namespace LightSwitchApplication
                 
                 // Stub for DataService Property Gettor
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                private static void set_Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object newValue)
+                private static void set_Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object newValue)
                 {
                     callback(details, ref details._Table_1, newValue);
                 }
@@ -261,7 +260,7 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data>(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.set_Table_1_Stub));
+                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.set_Table_1_Stub));
             }
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
@@ -271,7 +270,7 @@ namespace LightSwitchApplication
                 
                 // Stub for DataService Method Table_1.Single
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                private static void Table_1_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object securityFlag)
+                private static void Table_1_Single_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object securityFlag)
                 {
                     callback(details, ref details._Table_1_Single, securityFlag);
                 }
@@ -280,11 +279,11 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry Table_1_Single = new Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry("Table_1_Single", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data>(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single_Stub));
+                public static readonly Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1_Single = new Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1_Single", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single_Stub));
                 
                 // Stub for DataService Method Table_1.SingleOrDefault
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                private static void Table_1_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object securityFlag)
+                private static void Table_1_SingleOrDefault_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object securityFlag)
                 {
                     callback(details, ref details._Table_1_SingleOrDefault, securityFlag);
                 }
@@ -293,20 +292,20 @@ namespace LightSwitchApplication
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry Table_1_SingleOrDefault = new Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Entry("Table_1_SingleOrDefault", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data>(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault_Stub));
+                public static readonly Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1_SingleOrDefault = new Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1_SingleOrDefault", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault_Stub));
             }
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data _Table_1;
+            private Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data _Table_1;
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data _Table_1_Single;
+            private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data _Table_1_Single;
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1>.Data _Table_1_SingleOrDefault;
+            private Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data _Table_1_SingleOrDefault;
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -321,11 +320,11 @@ namespace LightSwitchApplication
                 
                 // Returns EntitySet Property
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                public Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1> Table_1
+                public Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item> Table_1
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1))) as DataServiceEntitySetProperty<TestData1, DetailsClass, Table_1Item1>);
+                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1))) as DataServiceEntitySetProperty<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -343,21 +342,21 @@ namespace LightSwitchApplication
                 
                 // Returns EntitySet Method `Table_1.Single`
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                public Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1> Table_1_Single
+                public Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item> Table_1_Single
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item1>);
+                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
                 
                 // Returns EntitySet Method `Table_1.SingleOrDefault`
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                public Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item1> Table_1_SingleOrDefault
+                public Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item> Table_1_SingleOrDefault
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item1>);
+                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -386,26 +385,26 @@ namespace LightSwitchApplication
         // Returns EntitySet Property
         [System.Diagnostics.DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-        public Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Table_1Item1> Table_1
+        public Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Table_1Item> Table_1
         {
             get
             {
-                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<TestData1, DetailsClass>.GetValue<Table_1Item1>(this, LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1);
+                return Microsoft.LightSwitch.Details.Framework.Base.DataServiceDetails<TestData1, DetailsClass>.GetValue<Table_1Item>(this, LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1);
             }
         }
         
         // Returns EntitySet Method `Table_1.Single`
-        public LightSwitchApplication.Table_1Item1 Table_1_Single(System.Nullable<System.DateTime> xName)
+        public LightSwitchApplication.Table_1Item Table_1_Single(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item1>)(this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
+            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
                         xName})))
                         .Execute();
         }
         
         // Returns EntitySet Method `Table_1.SingleOrDefault`
-        public LightSwitchApplication.Table_1Item1 Table_1_SingleOrDefault(System.Nullable<System.DateTime> xName)
+        public LightSwitchApplication.Table_1Item Table_1_SingleOrDefault(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item1>)(this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
+            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
                         xName})))
                         .Execute();
         }
@@ -471,6 +470,41 @@ namespace LightSwitchApplication.Implementation
         }
         #endregion
 
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    public class TestData1 : System.Data.Objects.ObjectContext
+    {
+        #region Constructors
+        /// <summary>
+        /// Initialize a new TestData1 object.
+        /// </summary>
+        public TestData1(string connectionString) : 
+                base(connectionString, "TestData1")
+        {
+        }
+        #endregion
+
+        #region ObjectSet Properties
+        /// <summary>
+        /// Returns the strongly typed ObjectSet for the 'TestData1.Table_1' ObjectSet.
+        /// </summary>
+        public System.Data.Objects.ObjectSet<LightSwitchApplication.Implementation.Table_1Item> Table_1
+        {
+            get
+            {
+                if ((this._Table_1 == null))
+                {
+                    this._Table_1 = base.CreateObjectSet<LightSwitchApplication.Implementation.Table_1Item>("Table_1");
+                }
+                return this._Table_1;
+            }
+        }
+        private System.Data.Objects.ObjectSet<LightSwitchApplication.Implementation.Table_1Item> _Table_1;
+
+        #endregion
     }
     #endregion
     

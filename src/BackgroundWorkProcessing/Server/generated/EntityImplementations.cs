@@ -6,8 +6,6 @@ namespace LightSwitchApplication.Implementation
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
-    using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Framework.Internal;
     using Microsoft.LightSwitch.Internal;
 
 

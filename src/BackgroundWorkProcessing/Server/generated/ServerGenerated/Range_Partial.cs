@@ -4,8 +4,6 @@ namespace LightSwitchApplication
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Base;
-    using Microsoft.LightSwitch.Framework.Client;
-    using Microsoft.LightSwitch.Framework.Internal;
     using Microsoft.LightSwitch.Internal;
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
