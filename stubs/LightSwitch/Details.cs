@@ -25,8 +25,20 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         internal string Name { get; }
 
         internal abstract object GetItem(TDetails details);
+    }
 
-        internal static TData Slot<TData>(DetailsStub<TDetails, TData> stub, TDetails details) where TData : class, new()
+    public abstract class DetailsSetEntry<TOwner, TDetails, TData> : DetailsSetEntry<TOwner, TDetails> where TData : class, new()
+    {
+        private readonly DetailsStub<TDetails, TData> stub;
+
+        internal DetailsSetEntry(string name, DetailsStub<TDetails, TData> stub)
+            : base(name)
+        {
+            this.stub = stub;
+        }
+
+        // The member's item, kept in its slot on the given details and made on first use.
+        internal override object GetItem(TDetails details)
         {
             TData item = null;
             stub((TDetails d, ref TData data, object state) => item = data ??= new TData(), details, null);
@@ -263,28 +275,21 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsSetEntry<TEntity, TDetails>
+        public sealed class Entry : DetailsSetEntry<TEntity, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
             internal readonly Func<TEntity, bool> ComputeIsReadOnly;
             internal readonly Func<TDetails, TValue> GetImplementationValue;
             internal readonly Action<TDetails, TValue> SetImplementationValue;
             internal readonly Action<TEntity> OnValueChanged;
 
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
                 ComputeIsReadOnly = computeIsReadOnly;
                 GetImplementationValue = getImplementationValue;
                 SetImplementationValue = setImplementationValue;
                 OnValueChanged = onValueChanged;
                 EntitySet<TEntity>.Validators.Add(validate);
-            }
-
-            internal override object GetItem(TDetails details)
-            {
-                return Slot(stub, details);
             }
         }
     }
@@ -305,19 +310,11 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsSetEntry<TDataService, TDetails>
+        public sealed class Entry : DetailsSetEntry<TDataService, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
-            }
-
-            internal override object GetItem(TDetails details)
-            {
-                return Slot(stub, details);
             }
         }
     }
@@ -344,19 +341,16 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsSetEntry<TDataService, TDetails>
+        public sealed class Entry : DetailsSetEntry<TDataService, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
             }
 
             internal override object GetItem(TDetails details)
             {
-                Data item = Slot(stub, details);
+                var item = (Data)base.GetItem(details);
                 item.dataService = details.DataService;
                 item.name = Name;
                 return item;
@@ -372,19 +366,11 @@ namespace Microsoft.LightSwitch.Details.Framework
         {
         }
 
-        public sealed class Entry : DetailsSetEntry<TDataWorkspace, TDetails>
+        public sealed class Entry : DetailsSetEntry<TDataWorkspace, TDetails, Data>
         {
-            private readonly DetailsStub<TDetails, Data> stub;
-
             public Entry(string name, DetailsStub<TDetails, Data> stub)
-                : base(name)
+                : base(name, stub)
             {
-                this.stub = stub;
-            }
-
-            internal override object GetItem(TDetails details)
-            {
-                return Slot(stub, details);
             }
         }
     }
