@@ -85,7 +85,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     {
         internal TEntity Entity;
 
-        public EntitySet<TEntity> EntitySet { get; internal set; }
+        public EntitySet<TEntity> EntitySet
+        {
+            get { return Entity.EntitySet; }
+        }
 
         internal IEntityImplementation Implementation
         {
@@ -94,7 +97,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public static void Initialize(TEntity entity)
         {
-            entity.Details = new TDetails { Entity = entity, EntitySet = entity.EntitySet };
+            entity.Details = new TDetails { Entity = entity };
         }
 
         public static TValue GetValue<TValue>(TEntity entity, EntityStorageProperty<TEntity, TDetails, TValue>.Entry entry)
