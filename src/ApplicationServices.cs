@@ -136,30 +136,22 @@ namespace LightSwitchApplication
 
             private static bool __Ranges_CanInsert(ApplicationDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Ranges_CanUpdate(ApplicationDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Ranges_CanDelete(ApplicationDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Ranges_CanRead(ApplicationDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static void __Ranges_Inserting(ApplicationDataService d, Range e)
@@ -192,8 +184,7 @@ namespace LightSwitchApplication
 
             private static global::System.Linq.Expressions.Expression<Func<Range, bool>> __Ranges_Filter(ApplicationDataService d)
             {
-                global::System.Linq.Expressions.Expression<Func<Range, bool>> result = default(global::System.Linq.Expressions.Expression<Func<Range, bool>>);
-                return result;
+                return null;
             }
 
             #endregion
@@ -305,30 +296,22 @@ namespace LightSwitchApplication
 
             private static bool __Tables_CanInsert(ChartDatabaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanUpdate(ChartDatabaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanDelete(ChartDatabaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanRead(ChartDatabaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static void __Tables_Inserting(ChartDatabaseDataService d, Table1 e)
@@ -361,8 +344,7 @@ namespace LightSwitchApplication
 
             private static global::System.Linq.Expressions.Expression<Func<Table1, bool>> __Tables_Filter(ChartDatabaseDataService d)
             {
-                global::System.Linq.Expressions.Expression<Func<Table1, bool>> result = default(global::System.Linq.Expressions.Expression<Func<Table1, bool>>);
-                return result;
+                return null;
             }
 
             #endregion
@@ -474,30 +456,22 @@ namespace LightSwitchApplication
 
             private static bool __Tables_CanInsert(RangeDataBaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanUpdate(RangeDataBaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanDelete(RangeDataBaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Tables_CanRead(RangeDataBaseDataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static void __Tables_Inserting(RangeDataBaseDataService d, Table e)
@@ -530,8 +504,7 @@ namespace LightSwitchApplication
 
             private static global::System.Linq.Expressions.Expression<Func<Table, bool>> __Tables_Filter(RangeDataBaseDataService d)
             {
-                global::System.Linq.Expressions.Expression<Func<Table, bool>> result = default(global::System.Linq.Expressions.Expression<Func<Table, bool>>);
-                return result;
+                return null;
             }
 
             #endregion
@@ -643,30 +616,22 @@ namespace LightSwitchApplication
 
             private static bool __Table_1_CanInsert(TestdataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Table_1_CanUpdate(TestdataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Table_1_CanDelete(TestdataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static bool __Table_1_CanRead(TestdataService d)
             {
-                bool result;
-                result = true;
-                return result;
+                return true;
             }
 
             private static void __Table_1_Inserting(TestdataService d, Table_1Item e)
@@ -699,8 +664,7 @@ namespace LightSwitchApplication
 
             private static global::System.Linq.Expressions.Expression<Func<Table_1Item, bool>> __Table_1_Filter(TestdataService d)
             {
-                global::System.Linq.Expressions.Expression<Func<Table_1Item, bool>> result = default(global::System.Linq.Expressions.Expression<Func<Table_1Item, bool>>);
-                return result;
+                return null;
             }
 
             #endregion

@@ -247,8 +247,7 @@ namespace LightSwitchApplication
         
             private static bool __Range_AllowSaveWithErrors(LightSwitchApplication.Range e)
             {
-                System.Boolean result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -376,8 +375,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -414,8 +412,7 @@ namespace LightSwitchApplication
                 
                 private static bool _xName_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _xName_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -452,8 +449,7 @@ namespace LightSwitchApplication
                 
                 private static bool _yName_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _yName_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -490,8 +486,7 @@ namespace LightSwitchApplication
                 
                 private static bool _CreatedBy_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _CreatedBy_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -523,8 +518,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Created_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Created_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -556,8 +550,7 @@ namespace LightSwitchApplication
                 
                 private static bool _ModifiedBy_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _ModifiedBy_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -589,8 +582,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Modified_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Modified_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)
@@ -622,8 +614,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowVersion_ComputeIsReadOnly(LightSwitchApplication.Range e)
                 {
-                    System.Boolean result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _RowVersion_Validate(LightSwitchApplication.Range e, EntityValidationResultsBuilder results)

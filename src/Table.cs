@@ -94,9 +94,7 @@ namespace LightSwitchApplication {
             }
             
             private static bool __Table_AllowSaveWithErrors(LightSwitchApplication.Table e) {
-                bool __result;
-                __result = false;
-                return __result;
+                return false;
             }
             
             public Microsoft.LightSwitch.Details.Framework.EntityCommandSet<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass> Commands {
@@ -163,9 +161,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Table e) {
-                    bool __result;
-                    __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.Table e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -187,9 +183,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _xName_ComputeIsReadOnly(LightSwitchApplication.Table e) {
-                    bool __result;
-                    __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _xName_Validate(LightSwitchApplication.Table e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {
@@ -211,9 +205,7 @@ namespace LightSwitchApplication {
                 }
                 
                 private static bool _yName_ComputeIsReadOnly(LightSwitchApplication.Table e) {
-                    bool __result;
-                    __result = false;
-                    return __result;
+                    return false;
                 }
                 
                 private static void _yName_Validate(LightSwitchApplication.Table e, global::Microsoft.LightSwitch.EntityValidationResultsBuilder r) {

@@ -117,8 +117,7 @@ namespace LightSwitchApplication
             
             private static Table1 __Table1_CreateNew(EntitySet<Table1> es)
             {
-                Table1 result = new Table1(es);
-                return result;
+                return new Table1(es);
             }
             
             private static void __Table1_Created(Table1 e)
@@ -127,8 +126,7 @@ namespace LightSwitchApplication
             
             private static bool __Table1_AllowSaveWithErrors(Table1 e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             public DetailsClass()
@@ -216,8 +214,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(Table1 e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _Id_Validate(Table1 e, EntityValidationResultsBuilder r)
@@ -245,8 +242,7 @@ namespace LightSwitchApplication
                 
                 private static bool _xName_ComputeIsReadOnly(Table1 e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _xName_Validate(Table1 e, EntityValidationResultsBuilder r)
@@ -274,8 +270,7 @@ namespace LightSwitchApplication
                 
                 private static bool _yName_ComputeIsReadOnly(Table1 e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
                 
                 private static void _yName_Validate(Table1 e, EntityValidationResultsBuilder r)

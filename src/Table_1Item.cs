@@ -131,8 +131,7 @@ namespace LightSwitchApplication
 
             private static System.Boolean __Table_1Item_AllowSaveWithErrors(Table_1Item e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
 
             public DetailsClass()
@@ -253,8 +252,7 @@ namespace LightSwitchApplication
                 /// </remarks>
                 private static System.Boolean _xName_ComputeIsReadOnly(Table_1Item e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <remarks>
@@ -300,8 +298,7 @@ namespace LightSwitchApplication
                 /// </remarks>
                 private static System.Boolean _yName_ComputeIsReadOnly(Table_1Item e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 /// <remarks>

@@ -92,8 +92,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Table_1_CanInsert(LightSwitchApplication.TestData1Service d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             /// <summary>
@@ -101,8 +100,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Table_1_CanUpdate(LightSwitchApplication.TestData1Service d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             /// <summary>
@@ -110,8 +108,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Table_1_CanDelete(LightSwitchApplication.TestData1Service d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             /// <summary>
@@ -119,8 +116,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __Table_1_CanRead(LightSwitchApplication.TestData1Service d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
 
             /// <summary>
@@ -177,8 +173,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static Expression<Func<LightSwitchApplication.Table_1Item, bool>> __Table_1_Filter(LightSwitchApplication.TestData1Service d)
             {
-                Expression<Func<LightSwitchApplication.Table_1Item, bool>> result = null;
-                return result;
+                return null;
             }
 
             /// <summary>
