@@ -128,7 +128,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Testdata, DetailsClass>)(LightSwitchApplication.Testdata.DetailsClass.PropertySetProperties.Table_1))) as DataServiceEntitySetProperty<Testdata, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.Testdata.DetailsClass.PropertySetProperties.Table_1) as DataServiceEntitySetProperty<Testdata, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -150,7 +150,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Testdata, DetailsClass>)(LightSwitchApplication.Testdata.DetailsClass.MethodSetProperties.Table_1_Single))) as CreateScalarQueryMethod<Testdata, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.Testdata.DetailsClass.MethodSetProperties.Table_1_Single) as CreateScalarQueryMethod<Testdata, DetailsClass, Table_1Item>);
                     }
                 }
                 
@@ -160,7 +160,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<Testdata, DetailsClass>)(LightSwitchApplication.Testdata.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault))) as CreateScalarQueryMethod<Testdata, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.Testdata.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault) as CreateScalarQueryMethod<Testdata, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -171,7 +171,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -181,7 +181,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
         }
@@ -200,16 +200,16 @@ namespace LightSwitchApplication
         // Returns EntitySet Method `Table_1.Single`
         public LightSwitchApplication.Table_1Item Table_1_Single(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<Testdata, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
-                        xName})))
+            return this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
+                        xName})
                         .Execute();
         }
         
         // Returns EntitySet Method `Table_1.SingleOrDefault`
         public LightSwitchApplication.Table_1Item Table_1_SingleOrDefault(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<Testdata, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
-                        xName})))
+            return this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
+                        xName})
                         .Execute();
         }
     }
@@ -324,7 +324,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1))) as DataServiceEntitySetProperty<TestData1, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1) as DataServiceEntitySetProperty<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -346,7 +346,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_Single) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
                 
@@ -356,7 +356,7 @@ namespace LightSwitchApplication
                 {
                     get
                     {
-                        return (this.GetItem(((Microsoft.LightSwitch.Details.Framework.Base.DetailsSetEntry<TestData1, DetailsClass>)(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault))) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
+                        return (this.GetItem(LightSwitchApplication.TestData1.DetailsClass.MethodSetProperties.Table_1_SingleOrDefault) as CreateScalarQueryMethod<TestData1, DetailsClass, Table_1Item>);
                     }
                 }
             }
@@ -367,7 +367,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -377,7 +377,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
         }
@@ -396,16 +396,16 @@ namespace LightSwitchApplication
         // Returns EntitySet Method `Table_1.Single`
         public LightSwitchApplication.Table_1Item Table_1_Single(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
-                        xName})))
+            return this.Details.Methods.Table_1_Single.CreateInvocation(new object[] {
+                        xName})
                         .Execute();
         }
         
         // Returns EntitySet Method `Table_1.SingleOrDefault`
         public LightSwitchApplication.Table_1Item Table_1_SingleOrDefault(System.Nullable<System.DateTime> xName)
         {
-            return ((Microsoft.LightSwitch.Details.Framework.Base.MethodInvocation<TestData1, DetailsClass, Table_1Item>)(this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
-                        xName})))
+            return this.Details.Methods.Table_1_SingleOrDefault.CreateInvocation(new object[] {
+                        xName})
                         .Execute();
         }
     }
@@ -631,7 +631,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((Application)(Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, DetailsClass>.Current));
+                return Microsoft.LightSwitch.Framework.Server.ServerApplication<LightSwitchApplication.Application, DetailsClass>.Current;
             }
         }
         
@@ -662,7 +662,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             
@@ -672,7 +672,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((CommandSet)(base.Commands));
+                    return base.Commands;
                 }
             }
             
@@ -682,7 +682,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             

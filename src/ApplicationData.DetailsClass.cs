@@ -34,7 +34,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((MethodSet)(base.Methods));
+                    return base.Methods;
                 }
             }
             
@@ -42,7 +42,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             

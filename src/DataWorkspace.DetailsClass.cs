@@ -38,7 +38,7 @@ namespace LightSwitchApplication
             {
                 get
                 {
-                    return ((PropertySet)(base.Properties));
+                    return base.Properties;
                 }
             }
             

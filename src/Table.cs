@@ -35,7 +35,7 @@ namespace LightSwitchApplication {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public int Id {
             get {
-                return ((int)(global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<int>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.Id)));
+                return global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<int>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.Id);
             }
             set {
                 global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.SetValue<int>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.Id, value);
@@ -46,7 +46,7 @@ namespace LightSwitchApplication {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Nullable<global::System.DateTime> xName {
             get {
-                return ((global::System.Nullable<global::System.DateTime>)(global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<global::System.Nullable<global::System.DateTime>>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.xName)));
+                return global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<global::System.Nullable<global::System.DateTime>>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.xName);
             }
             set {
                 global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.SetValue<global::System.Nullable<global::System.DateTime>>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.xName, value);
@@ -57,7 +57,7 @@ namespace LightSwitchApplication {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string yName {
             get {
-                return ((string)(global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<string>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.yName)));
+                return global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.GetValue<string>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.yName);
             }
             set {
                 global::Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<LightSwitchApplication.Table, LightSwitchApplication.Table.DetailsClass>.SetValue<string>(this, LightSwitchApplication.Table.DetailsClass.PropertySetProperties.yName, value);
