@@ -53,18 +53,18 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 
-                // Stub for DataService Property Gettor
+                // Stub for DataService Property Table_1
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                private static void set_Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Testdata.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.Testdata.DetailsClass details, object newValue)
+                private static void Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Testdata.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.Testdata.DetailsClass details, object securityFlag)
                 {
-                    callback(details, ref details._Table_1, newValue);
+                    callback(details, ref details._Table_1, securityFlag);
                 }
                 
                 // Entry for DataService Property Table_1
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Testdata.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.Testdata.DetailsClass.PropertySetProperties.set_Table_1_Stub));
+                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.Testdata.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.Testdata, LightSwitchApplication.Testdata.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.Testdata.DetailsClass.PropertySetProperties.Table_1_Stub));
             }
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
@@ -249,18 +249,18 @@ namespace LightSwitchApplication
             internal class PropertySetProperties
             {
                 
-                // Stub for DataService Property Gettor
+                // Stub for DataService Property Table_1
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-                private static void set_Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object newValue)
+                private static void Table_1_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data> callback, LightSwitchApplication.TestData1.DetailsClass details, object securityFlag)
                 {
-                    callback(details, ref details._Table_1, newValue);
+                    callback(details, ref details._Table_1, securityFlag);
                 }
                 
                 // Entry for DataService Property Table_1
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.set_Table_1_Stub));
+                public static readonly Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry Table_1 = new Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Entry("Table_1", new Microsoft.LightSwitch.Details.Framework.Base.DetailsStub<LightSwitchApplication.TestData1.DetailsClass, Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<LightSwitchApplication.TestData1, LightSwitchApplication.TestData1.DetailsClass, LightSwitchApplication.Table_1Item>.Data>(LightSwitchApplication.TestData1.DetailsClass.PropertySetProperties.Table_1_Stub));
             }
             
             [System.CodeDom.Compiler.GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
