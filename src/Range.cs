@@ -7,12 +7,12 @@
 /// In particular the Details class contains:
 ///   - A PropertySet sub-class which provides direct access to all
 ///     properties belonging to this entity type. It also serves as
-//      the root node for traversing the graph of individual property
-//      details. The property details nodes allow querying and
-//      modifying individual property state and metadata.
-//   - A CommandSet whose member methods allow to invoke commands
-//     defined in this entity type.
-//   - A MethodSet whose member methods allow to invoke business methods. 
+///     the root node for traversing the graph of individual property
+///     details. The property details nodes allow querying and
+///     modifying individual property state and metadata.
+///   - A CommandSet whose member methods allow to invoke commands
+///     defined in this entity type.
+///   - A MethodSet whose member methods allow to invoke business methods. 
 /// </summary>
 namespace LightSwitchApplication
 {
